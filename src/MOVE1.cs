@@ -6,6 +6,7 @@ public partial class MOVE1 : MonoBehaviour {
 	/// moves about 0.083 per frame.
 	/// </summary>
 	public float movespeed = 5f;
+	public GameObject go;
 	void Start(){
 
 	}

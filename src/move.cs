@@ -5,6 +5,7 @@ public partial class move : MonoBehaviour {
 	/// Units per second, scaled by Time.deltaTime so distance does not depend on frame rate.
 	/// </summary>
 	public float movespeed = 5f;
+	public GameObject go;
 	void Start(){
 
 	}
