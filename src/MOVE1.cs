@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class MOVE1 : MonoBehaviour {
+public class MOVE1 : MonoBehaviour {
 	/// <summary>
 	/// Units per second; each key press moves movespeed*Time.deltaTime per frame, e.g. 5 at 60 fps
 	/// moves about 0.083 per frame.

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class move : MonoBehaviour {
+public class move : MonoBehaviour {
 	/// <summary>
 	/// Units per second, scaled by Time.deltaTime so distance does not depend on frame rate.
 	/// </summary>
